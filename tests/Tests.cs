@@ -17,4 +17,14 @@ public class ParameterModelTests
         Assert.Equal("two", model.Parameters["b"]);
         Assert.False(model.Parameters.ContainsKey("section"));
     }
+
+    [Fact]
+    public void StartSimulationRunsLepiXInCurrentDirectory()
+    {
+        string directory = Directory.CreateTempSubdirectory().FullName;
+        File.Copy(Path.Combine((string)AppContext.GetData("EntryPointFileDirectoryPath"), "../stubs/LepiX.exe"), Path.Combine(directory, "LepiX.exe"));
+        Environment.CurrentDirectory = directory;
+        new ParameterModel().StartSimulation();
+        Assert.True(File.Exists("LepiX.log"));
+    }
 }
