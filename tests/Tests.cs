@@ -22,7 +22,7 @@ public class ParameterModelTests
     public void StartSimulationRunsLepiXInCurrentDirectory()
     {
         string directory = Directory.CreateTempSubdirectory().FullName;
-        File.Copy(Path.Combine((string)AppContext.GetData("EntryPointFileDirectoryPath"), "../stubs/LepiX.exe"), Path.Combine(directory, "LepiX.exe"));
+        File.Copy(Path.Combine((string)AppContext.GetData("EntryPointFileDirectoryPath")!, "../stubs/LepiX.exe"), Path.Combine(directory, "LepiX.exe"));
         Environment.CurrentDirectory = directory;
         new ParameterModel().StartSimulation();
         Assert.True(File.Exists("LepiX.log"));
